@@ -1,0 +1,5 @@
+namespace Obrefen.EIPDDK.WebServiceUis
+{
+    public delegate void VoidEvent();
+    public delegate void StringEvent(string Value);
+}
