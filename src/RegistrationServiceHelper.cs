@@ -330,8 +330,8 @@ namespace Obrefen.EIP.Registration
             xmlRegs.XmlResolver = null;
             try
             {
-                // Any load or parse failure is swallowed by the empty catch below; if it happens
-                // before the next line, Settings stays null and the caller gets null.
+                // Any load or parse failure is caught below, which sets Settings back to null, so
+                // the caller gets null.
                 xmlRegs.Load(fName);
 
 
@@ -342,8 +342,7 @@ namespace Obrefen.EIP.Registration
                 {
                     // Only the first Registration element is read. GetElementsByTagName never
                     // returns null, so with no match nodeList[0] is null and the foreach throws,
-                    // which the empty catch swallows and leaves Settings as a blank
-                    // RegistrationSettings.
+                    // and the catch gives null.
                     foreach (XmlNode node in nodeList[0])
                     {                        
                         if (node.Name == "Name")
@@ -393,14 +392,13 @@ namespace Obrefen.EIP.Registration
                 XmlNodeList bNodeList = xmlRegs.GetElementsByTagName("BrowserType");
                 if (bNodeList != null)
                 {
-                    // With no BrowserType element, bNodeList[0] is null and the exception is
-                    // swallowed, so BrowserType keeps its default empty string while the fields
-                    // already read are kept.
+                    // With no BrowserType element, bNodeList[0] is null and the catch gives null.
                     Settings.BrowserType = bNodeList[0].InnerText;
                 }
             }
             catch
             { 
+                Settings = null;
             }
         }
 
@@ -448,27 +446,29 @@ namespace Obrefen.EIP.Registration
 
         public void WriteRegistrationFile(string SaveFile, string Client, string ClientVersion, RegistrationSettings Settings)
         {
-            XmlWriter writer = XmlWriter.Create(SaveFile);
-            writer.WriteStartElement("Registration");
-            writer.WriteAttributeString("Version", "1.0"); 
-            writer.WriteAttributeString("ClientVersion", ClientVersion);
-            writer.WriteAttributeString("Client", Client);
-            // The date uses the local machine's short date format, so saved files can differ
-            // between locales; the reader never reads this attribute.
-            writer.WriteAttributeString("Date", DateTime.Now.ToShortDateString());            
-            // The fields are written in the device's registration namespace while the Registration
-            // root and BrowserType are not; ReadCurrentRegistration matches by node.Name only, so
-            // that reader does not depend on the namespaces.
-            writer.WriteElementString("Name", "http://www.obrefen.com/webservices/office/cuiregistration/1", Settings.RegistrationItem.Name);
-            writer.WriteElementString("Description", "http://www.obrefen.com/webservices/office/cuiregistration/1", Settings.RegistrationItem.Description);
-            writer.WriteElementString("VendorName", "http://www.obrefen.com/webservices/office/cuiregistration/1", Settings.RegistrationItem.VendorName);
-            writer.WriteElementString("SmallIconUrl", "http://www.obrefen.com/webservices/office/cuiregistration/1", Settings.RegistrationItem.SmallIconUrl);
-            writer.WriteElementString("ToolsIconUrl", "http://www.obrefen.com/webservices/office/cuiregistration/1", Settings.RegistrationItem.ToolsIconUrl);
-            writer.WriteElementString("Url", "http://www.obrefen.com/webservices/office/cuiregistration/1", Settings.RegistrationItem.Url);
-            writer.WriteElementString("DescriptionUrl", "http://www.obrefen.com/webservices/office/cuiregistration/1", Settings.RegistrationItem.DescriptionUrl);
-            writer.WriteElementString("BrowserType", Settings.BrowserType);
-            writer.WriteEndElement();            
-            writer.Close();
+            using (XmlWriter writer = XmlWriter.Create(SaveFile))
+            {
+                writer.WriteStartElement("Registration");
+                writer.WriteAttributeString("Version", "1.0"); 
+                writer.WriteAttributeString("ClientVersion", ClientVersion);
+                writer.WriteAttributeString("Client", Client);
+                // The date uses the local machine's short date format, so saved files can differ
+                // between locales; the reader never reads this attribute.
+                writer.WriteAttributeString("Date", DateTime.Now.ToShortDateString());            
+                // The fields are written in the device's registration namespace while the Registration
+                // root and BrowserType are not; ReadCurrentRegistration matches by node.Name only, so
+                // that reader does not depend on the namespaces.
+                writer.WriteElementString("Name", "http://www.obrefen.com/webservices/office/cuiregistration/1", Settings.RegistrationItem.Name);
+                writer.WriteElementString("Description", "http://www.obrefen.com/webservices/office/cuiregistration/1", Settings.RegistrationItem.Description);
+                writer.WriteElementString("VendorName", "http://www.obrefen.com/webservices/office/cuiregistration/1", Settings.RegistrationItem.VendorName);
+                writer.WriteElementString("SmallIconUrl", "http://www.obrefen.com/webservices/office/cuiregistration/1", Settings.RegistrationItem.SmallIconUrl);
+                writer.WriteElementString("ToolsIconUrl", "http://www.obrefen.com/webservices/office/cuiregistration/1", Settings.RegistrationItem.ToolsIconUrl);
+                writer.WriteElementString("Url", "http://www.obrefen.com/webservices/office/cuiregistration/1", Settings.RegistrationItem.Url);
+                writer.WriteElementString("DescriptionUrl", "http://www.obrefen.com/webservices/office/cuiregistration/1", Settings.RegistrationItem.DescriptionUrl);
+                writer.WriteElementString("BrowserType", Settings.BrowserType);
+                writer.WriteEndElement();            
+                writer.Close();
+            }
         }
 
         /// <summary>
@@ -641,7 +641,7 @@ namespace Obrefen.EIP.Registration
                     StringBuilder sbErrMessage = 
                         new StringBuilder("Unsupported App Type(s): ");
                     XmlNodeList appTypes =
-                        detailDoc.SelectNodes("ApplicationType");
+                        detailDoc.SelectNodes("//ApplicationType");
                     foreach (XmlElement appType in appTypes)
                     {
                         sbErrMessage.Append(appType.InnerText + " ");

@@ -137,8 +137,7 @@ namespace Obrefen.EIP.Registration
             {
                 return false;
             }
-            if ((sslPolicyErrors & SslPolicyErrors.RemoteCertificateNotAvailable) == SslPolicyErrors.RemoteCertificateNotAvailable
-                && !ClientConnection.TrustExpired)
+            if ((sslPolicyErrors & SslPolicyErrors.RemoteCertificateNotAvailable) == SslPolicyErrors.RemoteCertificateNotAvailable)
             {
                 return false;
             }
@@ -429,6 +428,17 @@ namespace Obrefen.EIP.Registration
                     webletSettings.entry.IsDisabled = regDetailForm.IsDisabled;
                     webletSettings.entry.IsDisabledSpecified = true;
                     webletSettings.BrowserType = regDetailForm.BrowserType;
+
+                    webletSettings.entry.Provides = new RegistrationProvides[regDetailForm.Provides.Count];
+                    for (Int32 Pcount = 0; Pcount < regDetailForm.Provides.Count; Pcount++)
+                    {
+                        RegistrationClientProvides rcp = (RegistrationClientProvides)regDetailForm.Provides[Pcount];
+                        RegistrationProvides Prov = new RegistrationProvides();
+                        Prov.MustProvide = rcp.MustProvide;
+                        Prov.Type = (ApplicationType)Enum.Parse(typeof(ApplicationType), rcp.Type);
+                        webletSettings.entry.Provides[Pcount] = Prov;
+                    }
+
                     RegistrationProxy.PutRegistration(webletSettings);
                     ClearList();
                     GetRegistrationList();

@@ -3,9 +3,12 @@ using System.IO;
 using System.IO.Compression;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
+using System.Windows.Forms;
 using DeviceStandIn;
 using Obrefen.EIP.Registration;
+using Obrefen.EIPDDK.WebServiceUis;
 using Xunit;
 
 namespace RegistrationClient.Tests
@@ -97,6 +100,30 @@ namespace RegistrationClient.Tests
             Assert.Empty(helper.ListRegistrations());
             Assert.Equal("Registration not found.",
                 Assert.Throws<EipSoapException>(() => helper.GetRegistration("Scan")).Detail);
+        }
+
+        [Fact]
+        public void CreateNewSendsTheProvidesOfTheDialog()
+        {
+            using (RegistrationUI ui = new RegistrationUI())
+            {
+                typeof(RegistrationUI).GetField("RegistrationProxy", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(ui, helper);
+                RegistrationDetail detail = (RegistrationDetail)typeof(RegistrationUI)
+                    .GetField("regDetailForm", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ui);
+                detail.Shown += delegate
+                {
+                    detail.RegistrationName = "Scan";
+                    detail.Url = "http://server/scan";
+                    detail.Provides.Add(new RegistrationClientProvides(true, "xeSERVICE"));
+                    detail.DialogResult = DialogResult.OK;
+                };
+                typeof(RegistrationUI).GetMethod("btnCreateNew_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(ui, new object[] { null, EventArgs.Empty });
+            }
+
+            RegistrationProvides provided = Assert.Single(helper.GetRegistration("Scan").entry.Provides);
+            Assert.Equal(ApplicationType.xeSERVICE, provided.Type);
+            Assert.True(provided.MustProvide);
         }
 
         [Fact]
