@@ -628,14 +628,14 @@ namespace Obrefen.EIP.Registration
                 // Application Registration Service API exceptions
                 case "RegistrationExistsException":
                     return new EipSoapException(sMsg, sSubCode,
-                        string.Format("Registration exists.", new object[0]));
+                        "Registration exists.");
                 
                 case "RegistryFullException":
                     return new EipSoapException(sMsg, sSubCode);
 
                 case "RegistrationNotFoundException":
                     return new EipSoapException(sMsg, sSubCode,
-                        string.Format("Registration not found.", new object[0]));
+                        "Registration not found.");
                 
                 case "UnsupportedArgumentException" :
                     StringBuilder sbErrMessage = 
