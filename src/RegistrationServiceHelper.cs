@@ -127,7 +127,7 @@ namespace Obrefen.EIP.Registration
         /// </summary>
         public void Connect()
         {
-            ((SoapHttpClientProtocol)ServiceProxy).SoapVersion = spvSoapVersion;
+            ServiceProxy.SoapVersion = spvSoapVersion;
             ServiceProxy.Destination = new Microsoft.Web.Services3.Addressing.EndpointReference(BuildUri(sDevice));
             ServiceProxy.SetClientCredential<UsernameToken>(CreateUserNameToken());
             ServiceProxy.SetPolicy(CreateClientPolicy());

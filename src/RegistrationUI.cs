@@ -149,7 +149,7 @@ namespace Obrefen.EIP.Registration
         {
             if (Error is EipSoapException)
             {
-                EipException.Show(((EipSoapException)Error).Message, ((EipSoapException)Error).SubCode, ((EipSoapException)Error).Detail, Caption);
+                EipException.Show(Error.Message, ((EipSoapException)Error).SubCode, ((EipSoapException)Error).Detail, Caption);
             }
             else
             {
@@ -213,7 +213,7 @@ namespace Obrefen.EIP.Registration
                             ExceptionShown = true;
                             if (ex is EipSoapException)
                             {
-                                meedViewer.Add(((EipSoapException)ex).Message, ((EipSoapException)ex).SubCode, ((EipSoapException)ex).Detail);
+                                meedViewer.Add(ex.Message, ((EipSoapException)ex).SubCode, ((EipSoapException)ex).Detail);
                             }
                             else
                             {
@@ -560,7 +560,7 @@ namespace Obrefen.EIP.Registration
                             ExceptionShown = true;
                             if (ex is EipSoapException)
                             {
-                                meedViewer.Add(((EipSoapException)ex).Message, ((EipSoapException)ex).SubCode, ((EipSoapException)ex).Detail);
+                                meedViewer.Add(ex.Message, ((EipSoapException)ex).SubCode, ((EipSoapException)ex).Detail);
                             }
                             else
                             {
