@@ -137,9 +137,7 @@ namespace Obrefen.EIP.Registration
         {
             // SendHashed sends a digest of the password rather than the password itself in the
             // security header.
-            UsernameToken newToken = new UsernameToken(sUser, sPassword, PasswordOption.SendHashed);
-            return newToken;
-
+            return new UsernameToken(sUser, sPassword, PasswordOption.SendHashed);
         }
 
         protected Policy CreateClientPolicy()
@@ -148,7 +146,7 @@ namespace Obrefen.EIP.Registration
             // This assertion expects the username token to be protected by the transport, which in
             // practice means the https URL that Secured selects.
             clientPolicy.Assertions.Add(new UsernameOverTransportAssertion());
-            return (clientPolicy);
+            return clientPolicy;
         }
 
         /// <summary>
