@@ -511,7 +511,7 @@ namespace Obrefen.EIP.Registration
         /// Wrap the FormatException in a SoapException carrying an
         /// InvalidArgumentException detail and parse it as such.
         /// </summary>
-        private Exception ParseFormatException(FormatException soapExc)
+        private Exception ParseFormatException(FormatException formatExc)
         {
             XmlDocument InnerDoc = new XmlDocument();
             XmlNode DocNode = InnerDoc.CreateNode(XmlNodeType.Element, SoapException.DetailElementName.Name, SoapException.DetailElementName.Namespace);
