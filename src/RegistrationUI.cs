@@ -416,30 +416,30 @@ namespace Obrefen.EIP.Registration
                 this.Cursor = Cursors.WaitCursor;
                 try
                 {
-                    PutRegistrationRequest webletSettings = new PutRegistrationRequest();
-                    webletSettings.entry = new Registration();
-                    webletSettings.entry.Name = regDetailForm.RegistrationName;
-                    webletSettings.entry.Description = regDetailForm.Description;
-                    webletSettings.entry.DescriptionUrl = regDetailForm.DescriptionUrl;
-                    webletSettings.entry.VendorName = regDetailForm.VendorName;
-                    webletSettings.entry.ToolsIconUrl = regDetailForm.ToolsIconUrl;
-                    webletSettings.entry.SmallIconUrl = regDetailForm.SmallIconUrl;
-                    webletSettings.entry.Url = regDetailForm.Url;
-                    webletSettings.entry.IsDisabled = regDetailForm.IsDisabled;
-                    webletSettings.entry.IsDisabledSpecified = true;
-                    webletSettings.BrowserType = regDetailForm.BrowserType;
+                    PutRegistrationRequest putRegistrationReq = new PutRegistrationRequest();
+                    putRegistrationReq.entry = new Registration();
+                    putRegistrationReq.entry.Name = regDetailForm.RegistrationName;
+                    putRegistrationReq.entry.Description = regDetailForm.Description;
+                    putRegistrationReq.entry.DescriptionUrl = regDetailForm.DescriptionUrl;
+                    putRegistrationReq.entry.VendorName = regDetailForm.VendorName;
+                    putRegistrationReq.entry.ToolsIconUrl = regDetailForm.ToolsIconUrl;
+                    putRegistrationReq.entry.SmallIconUrl = regDetailForm.SmallIconUrl;
+                    putRegistrationReq.entry.Url = regDetailForm.Url;
+                    putRegistrationReq.entry.IsDisabled = regDetailForm.IsDisabled;
+                    putRegistrationReq.entry.IsDisabledSpecified = true;
+                    putRegistrationReq.BrowserType = regDetailForm.BrowserType;
 
-                    webletSettings.entry.Provides = new RegistrationProvides[regDetailForm.Provides.Count];
+                    putRegistrationReq.entry.Provides = new RegistrationProvides[regDetailForm.Provides.Count];
                     for (Int32 Pcount = 0; Pcount < regDetailForm.Provides.Count; Pcount++)
                     {
                         RegistrationClientProvides rcp = (RegistrationClientProvides)regDetailForm.Provides[Pcount];
                         RegistrationProvides Prov = new RegistrationProvides();
                         Prov.MustProvide = rcp.MustProvide;
                         Prov.Type = (ApplicationType)Enum.Parse(typeof(ApplicationType), rcp.Type);
-                        webletSettings.entry.Provides[Pcount] = Prov;
+                        putRegistrationReq.entry.Provides[Pcount] = Prov;
                     }
 
-                    RegistrationProxy.PutRegistration(webletSettings);
+                    RegistrationProxy.PutRegistration(putRegistrationReq);
                     ClearList();
                     GetRegistrationList();
                 }
@@ -493,33 +493,33 @@ namespace Obrefen.EIP.Registration
                 {
                     try
                     {
-                        PutRegistrationRequest webletSettings = new PutRegistrationRequest();
-                        webletSettings.entry = new Registration();
+                        PutRegistrationRequest putRegistrationReq = new PutRegistrationRequest();
+                        putRegistrationReq.entry = new Registration();
                         RegistrationSettings RegSettings = new RegistrationSettings();
                         RegistrationProxy.ReadRegistrationFile(FileName, out RegSettings);
 
-                        webletSettings.entry.Description = RegSettings.RegistrationItem.Description;
-                        webletSettings.entry.DescriptionUrl = RegSettings.RegistrationItem.DescriptionUrl;
-                        webletSettings.entry.Name = RegSettings.RegistrationItem.Name;
-                        webletSettings.entry.SmallIconUrl = RegSettings.RegistrationItem.SmallIconUrl;
-                        webletSettings.entry.ToolsIconUrl = RegSettings.RegistrationItem.ToolsIconUrl;
-                        webletSettings.entry.Url = RegSettings.RegistrationItem.Url;
-                        webletSettings.entry.VendorName = RegSettings.RegistrationItem.VendorName;
-                        webletSettings.BrowserType = RegSettings.BrowserType;
+                        putRegistrationReq.entry.Description = RegSettings.RegistrationItem.Description;
+                        putRegistrationReq.entry.DescriptionUrl = RegSettings.RegistrationItem.DescriptionUrl;
+                        putRegistrationReq.entry.Name = RegSettings.RegistrationItem.Name;
+                        putRegistrationReq.entry.SmallIconUrl = RegSettings.RegistrationItem.SmallIconUrl;
+                        putRegistrationReq.entry.ToolsIconUrl = RegSettings.RegistrationItem.ToolsIconUrl;
+                        putRegistrationReq.entry.Url = RegSettings.RegistrationItem.Url;
+                        putRegistrationReq.entry.VendorName = RegSettings.RegistrationItem.VendorName;
+                        putRegistrationReq.BrowserType = RegSettings.BrowserType;
 
                         ArrayList Provides = new ArrayList();
                         RegistrationProvides tmpProv = new RegistrationProvides();
                         tmpProv.Type = ApplicationType.xeSERVICE;
                         tmpProv.MustProvide = true;
                         Provides.Add(tmpProv);
-                        webletSettings.entry.Provides = (RegistrationProvides[])Provides.ToArray(typeof(RegistrationProvides));
+                        putRegistrationReq.entry.Provides = (RegistrationProvides[])Provides.ToArray(typeof(RegistrationProvides));
 
 
-                        if (webletSettings.entry.Url.Contains("YOUR_SERVER_NAME") && !TempServerNames)
+                        if (putRegistrationReq.entry.Url.Contains("YOUR_SERVER_NAME") && !TempServerNames)
                         {
                             TempServerNames = true;
                         }
-                        regSettings.Add(webletSettings);
+                        regSettings.Add(putRegistrationReq);
                     }
                     catch (Exception ex)
                     {
@@ -542,12 +542,12 @@ namespace Obrefen.EIP.Registration
                         }
                     }
                 }
-                foreach (PutRegistrationRequest webletSettings in regSettings)
+                foreach (PutRegistrationRequest putRegistrationReq in regSettings)
                 {
                     this.Cursor = Cursors.WaitCursor;
                     try
                     {
-                        RegistrationProxy.PutRegistration(webletSettings);
+                        RegistrationProxy.PutRegistration(putRegistrationReq);
                     }
                     catch (Exception ex)
                     {
