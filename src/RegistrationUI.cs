@@ -355,9 +355,9 @@ namespace Obrefen.EIP.Registration
             {
                 if (regData.RegistrationType == "weblet")
                 {
-                    ViewWeblet EditWeblet = new ViewWeblet();
-                    FillOutWebletDialog(regData, EditWeblet, false);
-                    EditWeblet.ShowDialog();
+                    ViewWeblet WebletDetails = new ViewWeblet();
+                    FillOutWebletDialog(regData, WebletDetails, false);
+                    WebletDetails.ShowDialog();
                 }
                 else
                 {
