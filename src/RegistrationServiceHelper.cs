@@ -456,13 +456,13 @@ namespace Obrefen.EIP.Registration
                 // The fields are written in the device's registration namespace while the Registration
                 // root and BrowserType are not; ReadCurrentRegistration matches by node.Name only, so
                 // that reader does not depend on the namespaces.
-                writer.WriteElementString("Name", "http://www.obrefen.com/webservices/office/cuiregistration/1", Settings.RegistrationItem.Name);
-                writer.WriteElementString("Description", "http://www.obrefen.com/webservices/office/cuiregistration/1", Settings.RegistrationItem.Description);
-                writer.WriteElementString("VendorName", "http://www.obrefen.com/webservices/office/cuiregistration/1", Settings.RegistrationItem.VendorName);
-                writer.WriteElementString("SmallIconUrl", "http://www.obrefen.com/webservices/office/cuiregistration/1", Settings.RegistrationItem.SmallIconUrl);
-                writer.WriteElementString("ToolsIconUrl", "http://www.obrefen.com/webservices/office/cuiregistration/1", Settings.RegistrationItem.ToolsIconUrl);
-                writer.WriteElementString("Url", "http://www.obrefen.com/webservices/office/cuiregistration/1", Settings.RegistrationItem.Url);
-                writer.WriteElementString("DescriptionUrl", "http://www.obrefen.com/webservices/office/cuiregistration/1", Settings.RegistrationItem.DescriptionUrl);
+                writer.WriteElementString("Name", CUIRegistrationService.Namespace, Settings.RegistrationItem.Name);
+                writer.WriteElementString("Description", CUIRegistrationService.Namespace, Settings.RegistrationItem.Description);
+                writer.WriteElementString("VendorName", CUIRegistrationService.Namespace, Settings.RegistrationItem.VendorName);
+                writer.WriteElementString("SmallIconUrl", CUIRegistrationService.Namespace, Settings.RegistrationItem.SmallIconUrl);
+                writer.WriteElementString("ToolsIconUrl", CUIRegistrationService.Namespace, Settings.RegistrationItem.ToolsIconUrl);
+                writer.WriteElementString("Url", CUIRegistrationService.Namespace, Settings.RegistrationItem.Url);
+                writer.WriteElementString("DescriptionUrl", CUIRegistrationService.Namespace, Settings.RegistrationItem.DescriptionUrl);
                 writer.WriteElementString("BrowserType", Settings.BrowserType);
                 writer.WriteEndElement();            
                 writer.Close();
